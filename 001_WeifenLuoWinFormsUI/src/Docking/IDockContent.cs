@@ -1,0 +1,7 @@
+namespace WeifenLuo.WinFormsUI.Docking
+{
+    public interface IDockContent
+    {
+        DockContentHandler DockHandler { get; }
+    }
+}

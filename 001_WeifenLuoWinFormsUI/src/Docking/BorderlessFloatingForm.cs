@@ -19,7 +19,8 @@ namespace WeifenLuo.WinFormsUI.Docking
         {
             /// <summary>
             /// Only reached from DwmGetColorizationColor below, which catches
-            /// EntryPointNotFoundException if the export is absent.
+            /// EntryPointNotFoundException if the export is absent and DllNotFoundException if
+            /// Dwmapi.dll itself is.
             /// </summary>
             [DllImport("Dwmapi.dll", EntryPoint = "DwmGetColorizationColor")]
             public static extern void DwmGetColorizationColor(out int pcrColorization, out bool pfOpaqueBlend);
@@ -256,6 +257,9 @@ namespace WeifenLuo.WinFormsUI.Docking
                 Dwmapi.DwmGetColorizationColor(out int colorizationColor, out bool opaqueBlend);
             }
             catch (EntryPointNotFoundException)
+            {
+            }
+            catch (DllNotFoundException)
             {
             }
             return SystemColors.ActiveCaption;

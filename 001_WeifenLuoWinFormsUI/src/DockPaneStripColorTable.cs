@@ -21,6 +21,7 @@ public class DockPaneStripColorTable {
 	/// sender argument is the new Color value, boxed, not this table. Because this is a public
 	/// field, any caller can also replace or clear the whole handler list.
 	/// </summary>
+	[XmlIgnore]
 	public System.EventHandler TabActive_TextColorChanged;
 
 	/// <summary>

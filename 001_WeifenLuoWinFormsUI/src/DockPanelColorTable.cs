@@ -11,9 +11,9 @@ namespace WeifenLuo.WinFormsUI
     {
         private static readonly TypeConverter colorConverter = TypeDescriptor.GetConverter(typeof(Color));
 
-        public DockPaneCaptionColorTable DockPaneCaptionColorTable { get; set; } = new DockPaneCaptionColorTable();
+        public DockPaneCaptionColorTable DockPaneCaptionColorTable { get; } = new DockPaneCaptionColorTable();
 
-        public DockPaneStripColorTable DockPaneStripColorTable { get; set; } = new DockPaneStripColorTable();
+        public DockPaneStripColorTable DockPaneStripColorTable { get; } = new DockPaneStripColorTable();
 
         /// <summary>
         /// The invariant text of the framework's colour converter: empty, a name, or "A, R, G, B".

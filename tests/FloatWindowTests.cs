@@ -86,6 +86,29 @@ namespace Tests
         }
 
         [Fact]
+        public void MaximizeToolShowsASquareWhileNormalAndTheRestorePairWhileMaximized()
+        {
+            FloatWindow window = NewWindow();
+            MaximizeTool tool = new MaximizeTool(window);
+            foreach (bool maximized in new[] { false, true })
+            {
+                window.WindowState = maximized ? FormWindowState.Maximized : FormWindowState.Normal;
+                using (Bitmap bitmap = new Bitmap(24, 24))
+                {
+                    using (Graphics graphics = Graphics.FromImage(bitmap))
+                    {
+                        graphics.SetClip(new Rectangle(4, 4, 16, 16));
+                        tool.Paint(new PaintEventArgs(graphics, new Rectangle(4, 4, 16, 16)));
+                    }
+                    // (16,16) is the single square's bottom-right corner; (14,12) lies on the
+                    // right edge of the pair's front square.
+                    Assert.Equal(!maximized, bitmap.GetPixel(16, 16).A != 0);
+                    Assert.Equal(maximized, bitmap.GetPixel(14, 12).A != 0);
+                }
+            }
+        }
+
+        [Fact]
         public void MinimizeAndTopMostToolsChangeTheWindow()
         {
             FloatWindow window = NewWindow();

@@ -22,6 +22,8 @@ namespace Tests
             public void Down() { Send(0x201, 1); }
             public void Up() { Send(0x202, 0); }
 
+            public void PaintOn(Graphics graphics) { OnPaint(new PaintEventArgs(graphics, ClientRectangle)); }
+
             private void Send(int msg, int keys)
             {
                 Message m = Message.Create(Handle, msg, (IntPtr)keys, (IntPtr)((2 << 16) | 2));
@@ -96,6 +98,18 @@ namespace Tests
             Bitmap own = new Bitmap(4, 4);
             button.ImageEnabled = own;
             Assert.Same(own, button.ImageEnabled);
+
+            // Disabled with no disabled image, the enabled image is drawn greyed.
+            Bitmap black = new Bitmap(8, 8);
+            using (Graphics graphics = Graphics.FromImage(black))
+                graphics.Clear(Color.Black);
+            Button disabled = new Button { ImageEnabled = black, Enabled = false, Size = new Size(20, 20) };
+            using (Bitmap bitmap = new Bitmap(20, 20))
+            {
+                using (Graphics graphics = Graphics.FromImage(bitmap))
+                    disabled.PaintOn(graphics);
+                Assert.NotEqual(0, bitmap.GetPixel(10, 10).A);
+            }
         }
     }
 }

@@ -676,7 +676,7 @@ namespace WeifenLuo.WinFormsUI
 		}
 
 		[XmlIgnore]
-		[DefaultValue(typeof(Color), "-2628366")]
+		[DefaultValue(typeof(Color), "Transparent")]
         public virtual Color InactiveBackColorGradientBegin
 		{
             get { return _InactiveBackColorGradientBegin; }
@@ -684,7 +684,7 @@ namespace WeifenLuo.WinFormsUI
 		}
 
 		[XmlIgnore]
-		[DefaultValue(typeof(Color), "-2628366")]
+		[DefaultValue(typeof(Color), "Transparent")]
         public virtual Color InactiveBackColorGradientEnd
 		{
             get { return _InactiveBackColorGradientEnd; }

@@ -102,8 +102,8 @@ public class DockPaneStripColorTable {
 
 		_DockedPadTabStripGradientBegin = Color.FromArgb(242, 245, 251);
 		_DockedPadTabStripGradientEnd = Color.FromArgb(242, 245, 251);
-		_DockedPadTabStripOutlineInnerPenColor = _TabActive_EdgeColor;
-		_DockedPadTabStripOutlineOuterPenColor = _TabActive_BackColorBegin;
+		_DockedPadTabStripOutlineOuterPenColor = _TabActive_EdgeColor;
+		_DockedPadTabStripOutlineInnerPenColor = _TabActive_BackColorBegin;
 
 		_ButtonDockedPadTabClose_ActiveBackColorGradientBegin = Color.Transparent;
 		_ButtonDockedPadTabClose_ActiveBackColorGradientEnd = Color.Transparent;
@@ -124,7 +124,7 @@ public class DockPaneStripColorTable {
 		// These copy the TabDockedPadSelected values assigned just above, so this block must come
 		// after that block.
 		_TabDockedPadSelectedDocument_GradientBegin = _TabDockedPadSelected_GradientBegin;
-		_TabDockedPadSelectedDocument_GradientEnd = _TabDockedPadSelected_GradientBegin;
+		_TabDockedPadSelectedDocument_GradientEnd = _TabDockedPadSelected_GradientEnd;
 		_TabDockedPadSelectedDocument_EdgeColor = _TabDockedPadSelected_EdgeColor;
 	}
 
@@ -262,7 +262,7 @@ public class DockPaneStripColorTable {
 		// Reads the TabDockedPadSelected values after the custom override, so this block must stay
 		// last.
 		_TabDockedPadSelectedDocument_GradientBegin = _TabDockedPadSelected_GradientBegin;
-		_TabDockedPadSelectedDocument_GradientEnd = _TabDockedPadSelected_GradientBegin;
+		_TabDockedPadSelectedDocument_GradientEnd = _TabDockedPadSelected_GradientEnd;
 		_TabDockedPadSelectedDocument_EdgeColor = _TabDockedPadSelected_EdgeColor;
 	}
 

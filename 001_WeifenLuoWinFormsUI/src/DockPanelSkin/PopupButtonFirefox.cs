@@ -138,6 +138,7 @@ namespace DockPanelSkin
             if (disposing)
             {
                 if (components != null) components.Dispose();
+                m_timer.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -276,7 +277,7 @@ namespace DockPanelSkin
             else if (ImageDisabled != null)
                 image = ImageDisabled;
             else
-                image = null;
+                image = ImageEnabled;
 
             ImageAttributes attr = null;
             if (image != null)
@@ -446,6 +447,7 @@ namespace DockPanelSkin
                 {
                     g.DrawString(Text, Font, brush, textRectangle, format);
                 }
+                format.Dispose();
             }
         }
 

@@ -38,11 +38,11 @@ namespace WeifenLuo.WinFormsUI.Docking
             // This shrinks the rectangle by 25 pixels on every side. A window at (100,200) sized
             // 300x150 is tested at (125,225) and (375,225).
             rect.Inflate(-OffscreenMargin, -OffscreenMargin);
-            Region offScreen = GetOffScreenRegion();
             // Only the two inset top corners are tested, so the window counts as off-screen only
             // when both lie on no monitor. Keeping the title-bar strip reachable is enough for the
             // user to drag it back.
-            return offScreen.IsVisible(new Point(rect.X, rect.Y)) && offScreen.IsVisible(new Point(rect.Right, rect.Y));
+            using (Region offScreen = GetOffScreenRegion())
+                return offScreen.IsVisible(new Point(rect.X, rect.Y)) && offScreen.IsVisible(new Point(rect.Right, rect.Y));
         }
 
         /// <summary>

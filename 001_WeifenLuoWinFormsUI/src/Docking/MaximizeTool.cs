@@ -66,10 +66,10 @@ namespace WeifenLuo.WinFormsUI.Docking {
             width = e.Graphics.ClipBounds.Width;
             height = e.Graphics.ClipBounds.Height;
 
-            // The icon shows the state the click will lead to: a single square while maximized,
-            // two overlapped squares while normal.
+            // The icon shows the state the click will lead to: a single square while normal,
+            // two overlapped squares while maximized.
             switch (Owner.WindowState) {
-                case FormWindowState.Maximized:
+                case FormWindowState.Normal:
                     // A square over the middle half; for a 16x16 clip it is 8x8 at (4,4).
                     e.Graphics.DrawRectangle(
                         _Pen,
@@ -78,7 +78,7 @@ namespace WeifenLuo.WinFormsUI.Docking {
                         width * 0.5F,
                         height * 0.5F);
                     break;
-                case FormWindowState.Normal:
+                case FormWindowState.Maximized:
                     // The front window of the pair: for a 16x16 clip, 6.4x6.4 at (4,5.6).
                     e.Graphics.DrawRectangle(
                         _Pen,

@@ -34,7 +34,8 @@ namespace WeifenLuo.WinFormsUI.Docking
 						if (this.Enabled && !this.ReadOnly && !this.Focused && SearchIcon != null && this.TextLength == 0)
 						{
 							//背景塗りつぶし
-							graphics.FillRectangle(new SolidBrush(this.BackColor), this.ClientRectangle);
+							using (Brush brush = new SolidBrush(this.BackColor))
+								graphics.FillRectangle(brush, this.ClientRectangle);
 
 							//画像描画
 							Image img = SearchIcon;

@@ -25,6 +25,11 @@ namespace WeifenLuo.WinFormsUI.Docking {
         private bool _hover;
 
         /// <summary>
+        /// <para>The one pen that _Pen recolours.</para>
+        /// </summary>
+        private Pen _pen = new Pen(TOOLBAR_COLOR_NORMAL);
+
+        /// <summary>
         /// <para>Default drawing color.</para>
         /// <para>
         /// デフォルトの描画色.
@@ -132,17 +137,19 @@ namespace WeifenLuo.WinFormsUI.Docking {
         [CLSCompliant(false)]
         protected Pen _Pen {
             get {
-                // Each read builds a new Pen that the caller never disposes, so every DrawLine
-                // call allocates a fresh GDI+ pen.
+                // Each read recolours the tool's one pen, so no draw call allocates a GDI+ pen and
+                // a caller must not dispose it.
+                _pen.Width = _pen_width;
                 if (!_hover)
-                    return new Pen(TOOLBAR_COLOR_NORMAL, _pen_width);
+                    _pen.Color = TOOLBAR_COLOR_NORMAL;
                 else
-                    return new Pen(TOOLBAR_COLOR_HOVER, _pen_width);
+                    _pen.Color = TOOLBAR_COLOR_HOVER;
+                return _pen;
             }
         }
         /// <summary>
-        /// Unlike _Pen, this returns one of two shared static brushes, so a caller must not dispose
-        /// it or every tool would lose it.
+        /// Like _Pen, this returns a shared object: one of two static brushes, so a caller must not
+        /// dispose it or every tool would lose it.
         /// </summary>
         [CLSCompliant(false)]
         protected Brush _Brush {

@@ -29,6 +29,18 @@ namespace Tests
             return new FloatWindow(new DockPane(new DockContent(), DockState.Float, true));
         }
 
+        // The tool painted into a 16x16 clip at (4,4) of a 24x24 bitmap.
+        private static Bitmap Painted(Tool tool)
+        {
+            Bitmap bitmap = new Bitmap(24, 24);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.SetClip(new Rectangle(4, 4, 16, 16));
+                tool.Paint(new PaintEventArgs(graphics, new Rectangle(4, 4, 16, 16)));
+            }
+            return bitmap;
+        }
+
         [Fact]
         public void CloseToolClosesOrHidesFloatingContentThenClosesTheWindow()
         {
@@ -93,13 +105,8 @@ namespace Tests
             foreach (bool maximized in new[] { false, true })
             {
                 window.WindowState = maximized ? FormWindowState.Maximized : FormWindowState.Normal;
-                using (Bitmap bitmap = new Bitmap(24, 24))
+                using (Bitmap bitmap = Painted(tool))
                 {
-                    using (Graphics graphics = Graphics.FromImage(bitmap))
-                    {
-                        graphics.SetClip(new Rectangle(4, 4, 16, 16));
-                        tool.Paint(new PaintEventArgs(graphics, new Rectangle(4, 4, 16, 16)));
-                    }
                     // (16,16) is the single square's bottom-right corner; (14,12) lies on the
                     // right edge of the pair's front square.
                     Assert.Equal(!maximized, bitmap.GetPixel(16, 16).A != 0);
@@ -133,14 +140,8 @@ namespace Tests
                 {
                     tool.Hover = hover;
                     Color expected = hover ? Color.Yellow : Color.White;
-                    using (Bitmap bitmap = new Bitmap(24, 24))
+                    using (Bitmap bitmap = Painted(tool))
                     {
-                        using (Graphics graphics = Graphics.FromImage(bitmap))
-                        {
-                            graphics.SetClip(new Rectangle(4, 4, 16, 16));
-                            tool.Paint(new PaintEventArgs(graphics, new Rectangle(4, 4, 16, 16)));
-                        }
-
                         int drawn = 0;
                         for (int x = 0; x < 24; x++)
                             for (int y = 0; y < 24; y++)

@@ -33,8 +33,7 @@ namespace WeifenLuo.WinFormsUI
 			_ActiveTextColor = SystemColors.ControlText;
 
 			// The inactive back and border colours are built from one packed ARGB integer rather
-			// than separate channels. The designer defaults for the inactive gradient use the same
-			// number.
+			// than separate channels.
 			_InactiveBackColor = Color.FromArgb(-2628366);
 			_InactiveBackColorGradientBegin = Color.Transparent;
 			_InactiveBackColorGradientEnd = Color.Transparent;

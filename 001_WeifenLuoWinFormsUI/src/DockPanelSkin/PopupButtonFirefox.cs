@@ -128,7 +128,7 @@ namespace DockPanelSkin
             this.SuspendLayout();
             // PopupButtonFirefox
             this.AutoSize = true;
-            this.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.ResumeLayout(false);
 
         }
@@ -395,7 +395,7 @@ namespace DockPanelSkin
                 // which is top-left.
                 StringFormat format = new StringFormat();
 
-                #region X)
+                #region Alignment
                 if (TextAlign == ContentAlignment.TopLeft)
                 {
                     format.Alignment = StringAlignment.Near;

@@ -286,12 +286,8 @@ namespace WeifenLuo.WinFormsUI.Docking
                     // Draw active or inactive border
                     using (Pen borderPen = isActive ? new Pen(ActiveBorderColor) : new Pen(InactiveBorderColor))
                     {
-                        // Immediately replaced by the caption rectangle; the grip is drawn from
-                        // explicit coordinates instead.
-                        Rectangle rect = new Rectangle(ClientSize.Width - cGrip, ClientSize.Height - cGrip, cGrip, cGrip);
-
                         // Draw caption
-                        rect = new Rectangle(0, 0, ClientSize.Width, cCaption);
+                        Rectangle rect = new Rectangle(0, 0, ClientSize.Width, cCaption);
 
                         // Draw sizegrip
                         if (SizeGripStyle != SizeGripStyle.Hide)
@@ -493,7 +489,7 @@ namespace WeifenLuo.WinFormsUI.Docking
 
             // Form
             ClientSize = new System.Drawing.Size(284, 261);
-            Font = new Font("Meiryo UI", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            Font = new Font("Meiryo UI", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 128);
             Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             Name = "SBMainForm";
 

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
 
 namespace WeifenLuo.WinFormsUI.Docking
 {
